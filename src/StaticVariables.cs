@@ -1,0 +1,3 @@
+public class StaticVariables {
+	public static int kk_theme;
+}
