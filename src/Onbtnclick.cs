@@ -36,7 +36,7 @@ public class Onbtnclick : MonoBehaviour {
 		break;
 		
 		case "moregamesbtn":
-			PromiseAdsManager.Instance.ShowMoreGamesNew();
+			if(PromiseAdsManager.Instance) { PromiseAdsManager.Instance.ShowMoreGamesNew(); }
 		break;
 	
 		case "playbtn":			

@@ -1,4 +1,4 @@
-// Stand-in for iTween: draws nothing; a tween ends after its delay and time on the Step clock.
+// Stand-in for iTween: a tween ends after its delay and time on the Step clock.
 using System;
 using System.Collections;
 using System.Collections.Generic;
